@@ -275,4 +275,100 @@ namespace ServiceClient.ApplicationService {
             this.value = value;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IApplicationCallback {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResourceBase", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ServiceClient.ApplicationService.TokenResourceBase))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ServiceClient.ApplicationService.Token))]
+    public partial class ResourceBase : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Token", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    public partial class Token : ServiceClient.ApplicationService.TokenResourceBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostingOptions", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    public partial class PostingOptions : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostAction", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    public enum PostAction : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Post = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveAction", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    public enum SaveAction : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Save = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SaveAs = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MastercamFileType", Namespace="http://schemas.datacontract.org/2004/07/Machine.Models.PostResources")]
+    public enum MastercamFileType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Machine = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Control = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Post = 2,
+    }
 }
