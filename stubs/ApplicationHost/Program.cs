@@ -12,7 +12,7 @@ using ServiceClient.ApplicationService;
 
 namespace ApplicationHost
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class Application : IApplication
     {
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
@@ -179,8 +179,9 @@ namespace ApplicationHost
 
         public Dictionary<string, Token> GetTokens(string[] tokenDefaultRequestList)
         {
-            Log("GetTokens", string.Join(" ", tokenDefaultRequestList ?? new string[0]));
-            return (tokenDefaultRequestList ?? new string[0]).Where(tokens.ContainsKey).Distinct().ToDictionary(n => n, NewToken);
+            var names = tokenDefaultRequestList ?? new string[0];
+            Log("GetTokens", string.Join(" ", names));
+            return names.Where(tokens.ContainsKey).Distinct().ToDictionary(n => n, NewToken);
         }
 
         public void DisableSyncManagerEditMode()
