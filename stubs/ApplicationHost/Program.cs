@@ -84,8 +84,8 @@ namespace ApplicationHost
 
         public void UpdateMachineForMigration(string pathFrom, string pathTo, Dictionary<MastercamFileType, string> filePathOverrides)
         {
-            Log("UpdateMachineForMigration", pathFrom, pathTo, string.Join(" ", (filePathOverrides ?? noOverrides).Select(o => o.Key + "=" + o.Value)));
             migrationOverrides = filePathOverrides ?? noOverrides;
+            Log("UpdateMachineForMigration", pathFrom, pathTo, string.Join(" ", migrationOverrides.Select(o => o.Key + "=" + o.Value)));
         }
 
         public void SaveMachineForMigration(SaveAction saveAction, string filePath)
